@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using System.IO.Ports;
-using System.Data.OleDb;
-using System.Drawing;
 namespace LS2.Class
 {
     /// <summary>
