@@ -12,10 +12,9 @@ namespace LS2.Class
         /// Wraps the kind and its "Name,flag" strings in a PropertyPeriods and appends it. There is
         /// no check for an existing entry of that kind, so a repeated call adds a second one.
         /// </summary>
-        private void AddPropertyPeriods(ElementLabelType o, string[] strs)
+        private void AddPropertyPeriods(ElementLabelType option, string[] strs)
         {
-            PropertyPeriods p = new PropertyPeriods(o, strs);
-            this.Add(p);
+            this.Add(new PropertyPeriods(option, strs));
         }
         /// <summary>
         /// Returns the entry itself, not a position. The inherited List.IndexOf takes a

@@ -35,9 +35,9 @@ namespace LS2.Class
             get { return option; }
             set { option = value; }
         }
-        public PropertyPeriods(ElementLabelType o, string[] strs)
+        public PropertyPeriods(ElementLabelType option, string[] strs)
         {
-            option = o;
+            this.option = option;
             for (int i = 0; i < strs.Length; i++)
             {
                 string[] parts = strs[i].Split(',');
